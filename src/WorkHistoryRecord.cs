@@ -115,15 +115,15 @@ namespace VELRINIX.PEIS.Core.Entities
             {
                 throw new Exception("请登录后操作");
             }
-            // On creation, the creator and updater are the same user.
+            // On creation, the creator and updater are the same user, at the same time.
+            // Local time, not UTC, taken once so CreateTime and UpdateTime are equal.
+            var now = DateTime.Now;
             this.CreatorId = userId;
             this.CreatorName = userName;
-            // Local time, not UTC. The two separate Now calls can make CreateTime and UpdateTime
-            // differ slightly.
-            this.CreateTime = DateTime.Now;
+            this.CreateTime = now;
             this.UpdatorId = userId;
             this.UpdatorName = userName;
-            this.UpdateTime = DateTime.Now;
+            this.UpdateTime = now;
         }
     }
 }

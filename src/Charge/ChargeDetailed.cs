@@ -1,5 +1,4 @@
 using System;
-using VELRINIX.Infrastructure.Common;
 using SqlSugar;
 
 namespace VELRINIX.PEIS.Core.Entities.Charge

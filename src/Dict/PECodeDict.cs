@@ -1,4 +1,3 @@
-using VELRINIX.Infrastructure.Common;
 using SqlSugar;
 
 namespace VELRINIX.PEIS.Core.Entities.Dict

@@ -4,7 +4,7 @@ namespace VELRINIX.PEIS.Core.Entities.Dict
     /// With no SugarTable attribute, SqlSugar maps this class to a table named after the class. Key
     /// handling comes from RootEntityTkey&lt;long&gt;.
     /// </summary>
-    public class PersonalHistoryDictionaries : Infrastructure.Common.RootEntityTkey<long>
+    public class PersonalHistoryDictionaries : RootEntityTkey<long>
     {
         /// <summary>
         /// 获取 或 设置 字典名称

@@ -1,6 +1,5 @@
 using System;
 
-using VELRINIX.Infrastructure.Common;
 using SqlSugar;
 
 namespace VELRINIX.PEIS.Core.Entities.EFrom

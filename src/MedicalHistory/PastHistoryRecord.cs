@@ -1,5 +1,4 @@
 using System;
-using VELRINIX.PEIS.Core.CoreChange;
 
 namespace VELRINIX.PEIS.Core.Entities.MedicalHistory
 {

@@ -1,5 +1,3 @@
-using VELRINIX.PEIS.Core.CoreChange;
-
 namespace VELRINIX.PEIS.Core.Entities.MedicalHistory
 {
     /// <summary>

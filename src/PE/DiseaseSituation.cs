@@ -1,4 +1,3 @@
-using VELRINIX.Infrastructure.Common.DataModel.Entity.RootEntity;
 using SqlSugar;
 
 namespace VELRINIX.PEIS.Core.Entities.PE;

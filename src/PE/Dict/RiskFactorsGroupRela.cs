@@ -1,5 +1,4 @@
 using SqlSugar;
-using VELRINIX.PEIS.Core.CoreChange;
 
 namespace VELRINIX.PEIS.Core.Entities.PE.Dict
 {

@@ -1,5 +1,3 @@
-using VELRINIX.Infrastructure.Enums;
-using VELRINIX.Infrastructure.Extensions;
 using SqlSugar;
 namespace VELRINIX.PEIS.Core.Entities.PE.PEItem
 {
