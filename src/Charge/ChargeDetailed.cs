@@ -10,12 +10,12 @@ namespace VELRINIX.PEIS.Core.Entities.Charge
     public class ChargeDetailed
     {
         /// <summary>
-        /// ID has no SugarColumn attribute, so SqlSugar maps it to a column named "ID" by property
-        /// name. It is not the primary key. The only column marked IsPrimaryKey is TJBH (PECode),
-        /// so SqlSugar key-based updates, deletes and single-row lookups on this entity match by
-        /// PECode alone. Several money and ratio columns (YSDJ, SSDJ, SSBL, SL, YSJE, TCSFBL) are
-        /// strings, while SSJE is decimal. Arithmetic on the string columns needs parsing first.
+        /// ID and TJBH (PECode) together are the primary key, so SqlSugar key-based updates, deletes
+        /// and single-row lookups on this entity match one charge line. Several money and ratio
+        /// columns (YSDJ, SSDJ, SSBL, SL, YSJE, TCSFBL) are strings, while SSJE is decimal.
+        /// Arithmetic on the string columns needs parsing first.
         /// </summary>
+        [SugarColumn(ColumnName = "ID", IsPrimaryKey = true)]
         public int ID { get; set; }
 
         /// <summary>

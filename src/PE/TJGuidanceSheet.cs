@@ -24,7 +24,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE
         /// <summary>
         /// 说明
         /// </summary>
-        [SugarColumn(ColumnName = "DJMC")]
+        [SugarColumn(ColumnName = "SM")]
         public string Explain { get; set; }
 
         /// <summary>

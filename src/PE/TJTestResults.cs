@@ -18,7 +18,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE
         /// 登记顺序号
         /// </summary>
         [SugarColumn(ColumnName = "DJLSH")]
-        public Char RegistrationSerialNumber { get; set; }
+        public string RegistrationSerialNumber { get; set; }
 
         /// <summary>
         /// 组合项目编号
@@ -41,7 +41,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE
         /// <summary>
         /// LIS组合项目名称
         /// </summary>
-        [SugarColumn(ColumnName = "ZHXMBH_LIS")]
+        [SugarColumn(ColumnName = "ZHXMMC_LIS")]
         public string LISPortfolioItemName { get; set; }
 
         /// <summary>

@@ -3,9 +3,8 @@ namespace VELRINIX.PEIS.Core.Entities.Picture;
 using SqlSugar;
 
 /// <summary>
-/// Only PECode is marked as the key, so SqlSugar updates and deletes by key match every image for
-/// that exam number, whatever the TJCS, ZHXMBH or XH values. Reads that need a single image must
-/// filter on those columns too.
+/// TJBH, TJCS, ZHXMBH and XH together are the key, so SqlSugar updates and deletes by key match
+/// one image of the exam.
 /// </summary>
 [SugarTable("TJ_PACSTP")]
 public class ChestRadiograph
@@ -19,19 +18,19 @@ public class ChestRadiograph
     /// <summary>
     /// 体检次数
     /// </summary>
-    [SugarColumn(ColumnName = "TJCS")]
+    [SugarColumn(ColumnName = "TJCS", IsPrimaryKey = true)]
     public int PEParameter { get; set; }
 
     /// <summary>
     /// 组合项目编码
     /// </summary>
-    [SugarColumn(ColumnName = "ZHXMBH")]
+    [SugarColumn(ColumnName = "ZHXMBH", IsPrimaryKey = true)]
     public string? CombinationNumber { get; set; }
 
     /// <summary>
     /// 影像序号
     /// </summary>
-    [SugarColumn(ColumnName = "XH")]
+    [SugarColumn(ColumnName = "XH", IsPrimaryKey = true)]
     public int SerialNumber { get; set; }
 
     /// <summary>

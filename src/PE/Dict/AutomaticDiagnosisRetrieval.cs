@@ -14,7 +14,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Dict
         /// <summary>
         /// ZDZDBH is the key that the condition rows in TJ_ZDZDTJ refer to.
         /// </summary>
-        [SugarColumn(ColumnName = "ZDZDBH", IsPrimaryKey = true, IsIdentity = true)]
+        [SugarColumn(ColumnName = "ZDZDBH", IsPrimaryKey = true)]
         public string AutoNumbering { get; set; }
         /// <summary>
         /// 结论

@@ -12,7 +12,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Personal
     internal class PersonalSettlement
     {
         [SugarColumn(ColumnName = "JSDH")]
-        public char SettlementNo { get; set; }
+        public string SettlementNo { get; set; }
         [SugarColumn(ColumnName = "TJBH")]
         public string PhysicalExaminationNumber { get; set; }
         /// <summary>
@@ -66,7 +66,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Personal
         public decimal HISAmountShown { get; set; }
         [SugarColumn(ColumnName = "HIS_JSBZ")]
         public char HISReceivingRemarks { get; set; }
-        [SugarColumn(ColumnName = "HIS_JSBZ")]
+        [SugarColumn(ColumnName = "XRKH")]
         public string SelectCardNumber { get; set; }
         [SugarColumn(ColumnName = "ZFRQ")]
         public DateTime PaymentDate { get; set; }

@@ -16,7 +16,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Project
         /// <summary>
         /// 体检组合编码
         /// </summary>
-        public char CombinationItemsOfPhysicalExamination { get; set; }
+        public string CombinationItemsOfPhysicalExamination { get; set; }
         [SugarColumn(ColumnName = "TJZHXMMC")]
         /// <summary>
         /// 体检组合名称
