@@ -55,7 +55,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Project
         public decimal ReferenceLowerLimit { get; set; }
 
         [SugarColumn(ColumnName = "CKZF")]
-        public string Referencestringacter { get; set; }
+        public string ReferenceCharacter { get; set; }
 
         [SugarColumn(ColumnName = "PGTS")]
         public string HighTip { get; set; }
@@ -138,10 +138,10 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Project
         public decimal OrderOfGuidance { get; set; }
 
         /// <summary>
-        /// Isstringge keeps its name as it stands and defaults to "0".
+        /// IsCharge defaults to "0".
         /// </summary>
         [SugarColumn(ColumnName = "SFSF")]
-        public string Isstringge { get; set; } = "0";
+        public string IsCharge { get; set; } = "0";
 
         [SugarColumn(ColumnName = "XSHS")]
         public int ShowRows { get; set; }

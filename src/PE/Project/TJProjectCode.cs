@@ -79,7 +79,7 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Project
         /// 参考字符
         /// </summary>
         [SugarColumn(ColumnName = "CKZF")]
-        public string Referencestringacter { get; set; }
+        public string ReferenceCharacter { get; set; }
 
         /// <summary>
         /// 偏高提醒
@@ -307,6 +307,6 @@ namespace VELRINIX.PEIS.Core.Entities.PE.Project
         /// 是否手输
         /// </summary>
         [SugarColumn(ColumnName = "SFSF")]
-        public string Isstringge { get; set; } = "0";
+        public string IsCharge { get; set; } = "0";
     }
 }
